@@ -49,7 +49,7 @@ public void Updatetarget(int val)
 			transform.LookAt(enemy[1]);
 			
 			// Indexes 25, 26 and 27 are shared as the final target across several levels.
-			if(Stage==1)
+			if(Stage>=1)
 			transform.LookAt(enemy[26]);
 		}
 
@@ -62,7 +62,7 @@ public void Updatetarget(int val)
 			if(Stage==1)
 			transform.LookAt(enemy[3]);
 			
-			if(Stage==2)
+			if(Stage>=2)
 			transform.LookAt(enemy[27]);
 		}
 		
@@ -75,7 +75,7 @@ public void Updatetarget(int val)
 			if(Stage==1)
 			transform.LookAt(enemy[5]);
 			
-			if(Stage==2)
+			if(Stage>=2)
 			transform.LookAt(enemy[25]);
 		}
 		
@@ -88,7 +88,7 @@ public void Updatetarget(int val)
 			if(Stage==1)
 			transform.LookAt(enemy[7]);
 			
-			if(Stage==2)
+			if(Stage>=2)
 			transform.LookAt(enemy[26]);
 		}
 		
@@ -101,7 +101,7 @@ public void Updatetarget(int val)
 			if(Stage==1)
 			transform.LookAt(enemy[9]);
 			
-			if(Stage==2)
+			if(Stage>=2)
 			transform.LookAt(enemy[27]);
 		}
 		
@@ -117,7 +117,7 @@ public void Updatetarget(int val)
 			if(Stage==2)
 			transform.LookAt(enemy[12]);
 			
-			if(Stage==3)
+			if(Stage>=3)
 			transform.LookAt(enemy[25]);
 		}
 		
@@ -133,7 +133,7 @@ public void Updatetarget(int val)
 			if(Stage==2)
 			transform.LookAt(enemy[15]);
 			
-			if(Stage==3)
+			if(Stage>=3)
 			transform.LookAt(enemy[26]);
 		}
 		
@@ -152,7 +152,7 @@ public void Updatetarget(int val)
 			if(Stage==3)
 			transform.LookAt(enemy[19]);
 			
-			if(Stage==4)
+			if(Stage>=4)
 			transform.LookAt(enemy[27]);
 		}
 		
@@ -174,7 +174,7 @@ public void Updatetarget(int val)
 			if(Stage==4)
 			transform.LookAt(enemy[24]);
 			
-			if(Stage==5)
+			if(Stage>=5)
 			transform.LookAt(enemy[25]);
 		}
 	}

@@ -26,7 +26,7 @@ public class ScriptTests
 	[Fact]
 	public void AimFollowsLevelAndStage()
 	{
-		Assert.Equal(new[] { 16, 17, 18, 19, 27 }, Walk("L9", 5));
+		Assert.Equal(new[] { 16, 17, 18, 19, 27, 27 }, Walk("L9", 6));
 		var firstAndLast = new (string level, int targets, int first, int last)[] {
 			("L1", 1, 0, 0), ("L2", 2, 1, 26), ("L3", 3, 2, 27), ("L4", 3, 4, 25), ("L5", 3, 6, 26),
 			("L6", 3, 8, 27), ("L7", 4, 10, 25), ("L8", 4, 13, 26), ("L9", 5, 16, 27), ("L10", 6, 20, 25),
